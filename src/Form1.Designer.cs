@@ -341,7 +341,7 @@ namespace ui
             this.panelmessage.Controls.Add(this.message_ok);
             this.panelmessage.Controls.Add(this.message_ok1);
             this.panelmessage.Controls.Add(this.message_cancel);
-            this.panelmessage.BackColor = System.Drawing.Color.LightGray;
+            this.panelmessage.BackColor = System.Drawing.Color.DarkGray;
             this.panelmessage.Location = new System.Drawing.Point(241, 223);
             this.panelmessage.Name = "panelmessage";
             this.panelmessage.Size = new System.Drawing.Size(300, 120);
@@ -399,7 +399,7 @@ namespace ui
             this.panelpassword.Controls.Add(this.password_text2);
             this.panelpassword.Controls.Add(this.password_text3);
             this.panelpassword.Controls.Add(this.password_password);
-            this.panelpassword.BackColor = System.Drawing.Color.LightGray;
+            this.panelpassword.BackColor = System.Drawing.Color.DarkGray;
             this.panelpassword.Location = new System.Drawing.Point(241, 223);
             this.panelpassword.Name = "panelpassword";
             this.panelpassword.Size = new System.Drawing.Size(300, 120);
@@ -449,7 +449,7 @@ namespace ui
             this.paneltime.Controls.Add(this.time_date);
             this.paneltime.Controls.Add(this.time_confirmok);
             this.paneltime.Controls.Add(this.time_confirmcancel);
-            this.paneltime.BackColor = System.Drawing.Color.LightGray;
+            this.paneltime.BackColor = System.Drawing.Color.DarkGray;
             this.paneltime.Location = new System.Drawing.Point(221, 183);
             this.paneltime.Name = "paneltime";
             this.paneltime.Size = new System.Drawing.Size(420, 240);
@@ -498,6 +498,8 @@ namespace ui
             // 
             // time_date
             // 
+            // Under Mono the calendar draws no day numbers in the default 8.25 pt font.
+            this.time_date.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.time_date.Location = new System.Drawing.Point(10, 70);
             this.time_date.Name = "time_date";
             // Under Mono, MinDate (set to now in Form1()) throws while the selection lies before it,
