@@ -640,7 +640,8 @@ namespace ui
         /// <summary>
         /// Draws the list chosen by biglistcontent: 0 channels, 1 guide, 2 favourites, 3
         /// recordings, 4 schedule. nr is the underlined row. resetmenu runs first, so menulevel
-        /// returns to 0 and earlier overlays are hidden.
+        /// returns to 0 and earlier overlays are hidden. The just-shown panel paints (DoEvents)
+        /// before the rows are drawn on it, or that paint erases them.
         /// </summary>
         private void drawBigList(int nr)
         {
@@ -671,6 +672,7 @@ namespace ui
                     iconpip.Visible = true;
 
                 biglist_icon.Image = biglist_icon_channel.Image;
+                Application.DoEvents();
                 Graphics g = panel_biglist.CreateGraphics();
 
                 g.DrawString("Channels", fonttitle, brush, 55, 10);
@@ -727,6 +729,7 @@ namespace ui
                 biglist_icon.Image = biglist_icon_epg.Image;
                 biglist_description.Visible = true;
 
+                Application.DoEvents();
                 Graphics g = panel_biglist.CreateGraphics();
 
                 g.DrawString("Program Guide", fonttitle, brush, 55, 10);
@@ -801,6 +804,7 @@ namespace ui
                 
 
                 biglist_icon.Image = biglist_icon_fav.Image;
+                Application.DoEvents();
                 Graphics g = panel_biglist.CreateGraphics();
 
                 g.DrawString("Favorites", fonttitle, brush, 55, 10);
@@ -858,6 +862,7 @@ namespace ui
                 video_pip.Visible = true;
 
                 biglist_icon.Image = biglist_icon_reclist.Image;
+                Application.DoEvents();
                 Graphics g = panel_biglist.CreateGraphics();
 
                 g.DrawString("Recordings", fonttitle, brush, 55, 10);
@@ -941,6 +946,7 @@ namespace ui
                 biglist_description.Visible = true;
 
                 biglist_icon.Image = biglist_icon_schedule.Image;
+                Application.DoEvents();
                 Graphics g = panel_biglist.CreateGraphics();
 
                 g.DrawString("Schedule", fonttitle, brush, 55, 10);

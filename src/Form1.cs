@@ -1132,6 +1132,8 @@ namespace ui
         }
 		private void drawVolume(){
 			panelinfo.Visible=true;
+			// Lets the just-shown panel paint first, or that paint erases the slider.
+			Application.DoEvents();
 			drawSliderMenu(panelinfo,infosliderstartx,infosliderstarty,infosliderlength,infosliderheight,volume,"volume");
             timer1.Start();
 		}
