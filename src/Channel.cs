@@ -61,8 +61,7 @@ namespace ui
         #endregion
         public int Nr
         {
-            // Nr also indexes videos in Form1 when the picture is restored, so it must be a valid
-            // index there.
+            // A Nr above 0 also indexes videos in Form1 when the picture is restored.
             get { return nr; }
             set { nr = value; }
         }

@@ -267,6 +267,39 @@ namespace ui
                 case 2:
                     selected_3.Top = 32 + selectedmenu[1] * 25;
                     selected_3.Visible = true;
+                    // Picture and Sound > Volume show the current value on a slider level with the row.
+                    panelmenucontent.Refresh();
+                    int y = 30 + selectedmenu[1] * 25;
+                    if (selectedmenu[0] == 2)
+                    {
+                        switch (selectedmenu[1])
+                        {
+                            case 0:
+                                drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, brightness, "brightness");
+                                break;
+                            case 1:
+                                drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, contrast, "contrast");
+                                break;
+                            case 2:
+                                drawSlider(panelmenucontent, 10, y, sliderminilength, sliderheight, colorR, "colorR");
+                                drawSlider(panelmenucontent, 90, y, sliderminilength, sliderheight, colorG, "colorG");
+                                drawSlider(panelmenucontent, 170, y, sliderminilength, sliderheight, colorB, "colorB");
+                                break;
+                            case 3:
+                                drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, temperature, "temperature");
+                                break;
+                            case 4:
+                                drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, whitebal, "whitebal");
+                                break;
+                            case 5:
+                                drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, sharpness, "sharpness");
+                                break;
+                        }
+                    }
+                    else if (selectedmenu[0] == 3 && selectedmenu[1] == 0)
+                    {
+                        drawSlider(panelmenucontent, 10, y, sliderlength, sliderheight, volume, "volume");
+                    }
                     break;
 
             }
@@ -428,8 +461,15 @@ namespace ui
                         clockTime = time_time.Value;
                         break;
                     case 4: //program record
-                        schedule.Add(new Recording(channels[time_channel.SelectedIndex + 1],
-                           time_time.Value, time_duration.Value, false));
+                        // Start is the picked date at time_time's time of day; time_duration holds
+                        // the length. A row below schedulenr was being edited and is replaced.
+                        DateTime start = time_date.SelectionStart.Date + time_time.Value.TimeOfDay;
+                        Recording rec = new Recording(channels[time_channel.SelectedIndex + 1],
+                           start, start + time_duration.Value.TimeOfDay, false);
+                        if (selschedule < schedulenr)
+                            schedule[selschedule] = rec;
+                        else
+                            schedule.Add(rec);
                         // Keeps schedulenr equal to schedule.Count, so ok() can tell the add row
                         // apart from existing entries.
                         schedulenr = schedule.Count;
@@ -1015,7 +1055,7 @@ namespace ui
             scheme_picture.Visible = true;
             scheme_sound.Visible = true;
             // While a recording plays, the alarm and sleep rows are hidden and a progress bar is
-            // shown. selrecording must be a valid index into recordings.
+            // shown for the recording being played.
             if (recordplay)
             {
                 info_alarmicon.Visible = false;
@@ -1024,7 +1064,7 @@ namespace ui
                 info_sleep.Visible = false;
 
                 info_progressbar.Visible = true;
-                TimeSpan dur = (((Recording)recordings[selrecording]).End - ((Recording)recordings[selrecording]).Start);
+                TimeSpan dur = (activerecording.End - activerecording.Start);
                 // Substring(3) drops the "hh:" part, so 1 h 30 min ("01:30:00") shows as "30:00"
                 // and the hours are not shown. The elapsed part before the slash is fixed text.
                 info_proressbartext.Text = "5:05 / " + 

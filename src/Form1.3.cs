@@ -41,6 +41,8 @@ namespace ui
             time_channel.SelectedIndex = 0;
             time_channel.Enabled = true;
             time_channel.Visible = true;
+            // The row past the last entry stands for a new recording, as ok() expects.
+            selschedule = schedulenr;
 
             time_icon.Image = biglist_icon_schedule.Image;
             paneltime.Visible = true;
@@ -59,7 +61,7 @@ namespace ui
         #endregion
         private void changeRecord()
         {
-            // This is the same list setup as newRecord, but no item is preselected here.
+            // This is the same list setup as newRecord, with the entry's own channel preselected.
             time_channel.Items.Clear();
             panel_biglist.Visible = false;
             selectedpaneltime = 4;
@@ -71,6 +73,7 @@ namespace ui
                 Channel ch = channels[i];
                 time_channel.Items.Add(ch.Nr.ToString() + " " + ch.Name);
             }
+            time_channel.SelectedIndex = Array.IndexOf(channels, ((Recording)schedule[selschedule]).Channel) - 1;
             time_channel.Enabled = true;
             time_channel.Visible = true;
             time_icon.Image = biglist_icon_schedule.Image;
@@ -79,8 +82,8 @@ namespace ui
             // or the cast throws.
             time_time.Value = ((Recording)schedule[selschedule]).Start;
             time_date.SelectionStart = ((Recording)schedule[selschedule]).Start;
-            // The duration picker is loaded with the recording's End time, not with a length.
-            time_duration.Value = ((Recording)schedule[selschedule]).End;
+            // The duration picker holds the length, on durationTime's date as in newRecord.
+            time_duration.Value = durationTime.Date + (((Recording)schedule[selschedule]).End - ((Recording)schedule[selschedule]).Start);
         }
 
         #region b_mute_Click
@@ -540,13 +543,14 @@ namespace ui
         {
             // This is a toggle. A blanked picture is restored from videos, indexed by the channel
             // number rather than the list position. With video hidden, a press always restores the
-            // picture.
+            // picture. AV and "--" have no entry in videos and keep the picture changeChannel set.
             if (video.Visible && video.Image != null)
             {
                 video.Image = null;
                 return;
             }
-            video.Image = videos[activechannel.Nr].Image;
+            if (activechannel.Nr > 0)
+                video.Image = videos[activechannel.Nr].Image;
         }
 
         private void c_play_Click(object sender, EventArgs e)

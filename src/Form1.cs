@@ -135,8 +135,8 @@ namespace ui
 			activerecording = (Recording)recordingsorig[0];
 
 			//Schedule recordings
-			schedule.Add(new Recording(channels[2],new DateTime(2011,5,27,19,45,0),new DateTime(2011,5,27,21,0,0),false));
-			schedule.Add(new Recording(channels[6],new DateTime(2011,5,30,22,30,0),new DateTime(2011,5,30,23,55,0),false));
+			schedule.Add(new Recording(channels[2],new DateTime(DateTime.Now.Year+1,5,27,19,45,0),new DateTime(DateTime.Now.Year+1,5,27,21,0,0),false));
+			schedule.Add(new Recording(channels[6],new DateTime(DateTime.Now.Year+1,5,30,22,30,0),new DateTime(DateTime.Now.Year+1,5,30,23,55,0),false));
 			activeschedule = (Recording)schedule[0];
 			
 			///programmin logics
@@ -557,7 +557,7 @@ namespace ui
 		    label_channelname.BackColor = color1;
             
 			channelsnr=channels.Count()-2;
-			for(int i=0;i<channelsnr;i++){
+			for(int i=0;i<channels.Count();i++){
                 channels[i] = channelsorig[i];
             }
 			
@@ -767,7 +767,7 @@ namespace ui
                 case 1:
                     if (ch > ((string[])menu_l2[selectedmenu[0]]).Count())
                     {
-                        ch = ((string[])menu_l2[selectedmenu[0]]).Count() - 1;
+                        ch = ((string[])menu_l2[selectedmenu[0]]).Count();
                     }
                     selectedmenu[1]= ch - 1;
                     selectmenu();
