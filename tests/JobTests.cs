@@ -253,7 +253,11 @@ namespace ui.Tests
             Assert.AreEqual(3, schedule.Count);
             Assert.AreEqual("TCM", ((Recording)schedule[0]).Channel.Name);
             Assert.AreEqual(new TimeSpan(0, 45, 0), ((Recording)schedule[0]).End - ((Recording)schedule[0]).Start);
-            Click("b_timer", "b_timer", "b_add", "time_confirmcancel");
+            Click("b_timer");
+            Assert.IsFalse(Shown("panel_biglist"));
+            Click("b_timer", "b_add");
+            Assert.IsTrue(Shown("paneltime"));
+            Click("time_confirmcancel");
             Assert.IsFalse(Shown("paneltime"));
             Assert.AreEqual(3, schedule.Count);
             Click("s_add");
@@ -296,7 +300,7 @@ namespace ui.Tests
         [Test]
         public void ClockIsSetAndShown()
         {
-            Click("b_onoff", "b_clock");
+            Click("b_onoff", "s_time");
             Assert.AreSame(Picture("icon_clock"), Picture("time_icon"));
             DateTime day = DateTime.Today.AddDays(5);
             DateTime time = new DateTime(2000, 1, 1, 7, 45, 0);
@@ -305,7 +309,8 @@ namespace ui.Tests
             Click("b_ok", "b_info", "b_info");
             Assert.AreEqual(time.ToShortTimeString(), Get<Label>("info_time").Text);
             Assert.AreEqual(day.ToShortDateString(), Get<Label>("info_date").Text);
-            Click("s_time");
+            Click("b_clock");
+            Assert.IsTrue(Shown("paneltime"));
             Assert.AreEqual(time.TimeOfDay, Get<DateTimePicker>("time_time").Value.TimeOfDay);
         }
 
@@ -327,7 +332,9 @@ namespace ui.Tests
             Assert.AreSame(Picture("scheme_sport"), Picture("scheme_picture"));
             Click("b_picturescheme", "b_picturescheme");
             Assert.AreSame(Picture("scheme_nature"), Picture("scheme_picture"));
-            Click("b_soundscheme", "b_soundscheme", "b_soundscheme", "b_soundscheme");
+            Click("b_soundscheme");
+            Assert.AreSame(Picture("scheme_classic"), Picture("scheme_sound"));
+            Click("b_soundscheme", "b_soundscheme", "b_soundscheme");
             Assert.AreSame(Picture("scheme_film"), Picture("scheme_sound"));
         }
 
@@ -349,11 +356,12 @@ namespace ui.Tests
         [Test]
         public void PlaybackKeysShowTheirIconAndRecordBlocksPlay()
         {
-            string[,] keys = { { "b_play", "icon_play" }, { "s_play", "icon_play" }, { "b_pause", "icon_pause" }, { "s_pause", "icon_pause" },
-                { "c_pause", "icon_pause" }, { "b_forward", "icon_forward" }, { "s_forward", "icon_forward" }, { "b_back", "icon_back" },
-                { "s_back", "icon_back" }, { "b_next", "icon_next" }, { "s_next", "icon_next" }, { "b_prev", "icon_prev" },
-                { "s_previous", "icon_prev" }, { "b_stop", "icon_stop" }, { "s_stop", "icon_stop" }, { "c_stop", "icon_stop" },
-                { "b_rec", "icon_rec" }, { "s_rec", "icon_rec" } };
+            // Each key shows another icon than the key before it.
+            string[,] keys = { { "b_play", "icon_play" }, { "b_pause", "icon_pause" }, { "s_play", "icon_play" }, { "s_pause", "icon_pause" },
+                { "b_forward", "icon_forward" }, { "c_pause", "icon_pause" }, { "s_forward", "icon_forward" }, { "b_back", "icon_back" },
+                { "s_next", "icon_next" }, { "s_back", "icon_back" }, { "b_next", "icon_next" }, { "b_prev", "icon_prev" },
+                { "b_stop", "icon_stop" }, { "s_previous", "icon_prev" }, { "s_stop", "icon_stop" }, { "s_play", "icon_play" },
+                { "c_stop", "icon_stop" }, { "b_rec", "icon_rec" }, { "b_stop", "icon_stop" }, { "s_rec", "icon_rec" } };
             Click("b_onoff", "b_reclist", "b_ok");
             for (int i = 0; i < keys.GetLength(0); i++)
             {
@@ -376,8 +384,10 @@ namespace ui.Tests
             Assert.AreEqual("Disney Channel", Channel);
             ArrayList recordings = Get<ArrayList>("recordings");
             Assert.AreEqual(2, recordings.Count);
-            Click("c_list", "c_chdown", "c_chup", "c_chdown", "c_play");
-            Assert.AreEqual(((Recording)recordings[1]).Name, Channel);
+            Click("c_list", "c_chdown");
+            Assert.AreSame(recordings[1], Get<Recording>("activerecording"));
+            Click("c_chup", "c_play");
+            Assert.AreEqual(((Recording)recordings[0]).Name, Channel);
             Click("profile_child2");
             Assert.AreEqual(Color.DarkRed, Get<Panel>("panelinfo").BackColor);
             Click("profile_senior", "s_onoff", "s_9");

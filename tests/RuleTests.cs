@@ -60,7 +60,10 @@ namespace ui.Tests
             Click("profile_child", "c_onoff");
             for (int digit = 1; digit <= 9; digit++)
             {
+                // Hidden as the timer hides it, so each press must show the info bar again.
+                Get<Panel>("panelinfo").Visible = false;
                 Click("c_" + digit);
+                Assert.IsTrue(Get<Panel>("panelinfo").Visible, "c_" + digit);
                 // A number past the child channels keeps the channel.
                 Assert.AreEqual(names[Math.Min(digit, 3) - 1], Channel, "c_" + digit);
             }
