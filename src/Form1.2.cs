@@ -267,8 +267,10 @@ namespace ui
                 case 2:
                     selected_3.Top = 32 + selectedmenu[1] * 25;
                     selected_3.Visible = true;
-                    // Picture and Sound > Volume show the current value on a slider level with the row.
+                    // Picture and Sound > Volume show the current value on a slider level with the row,
+                    // drawn once the panel has painted (DoEvents), or that paint erases it.
                     panelmenucontent.Refresh();
+                    Application.DoEvents();
                     int y = 30 + selectedmenu[1] * 25;
                     if (selectedmenu[0] == 2)
                     {
@@ -576,7 +578,7 @@ namespace ui
             // Pressing the same list button while its list is open closes it and sets
             // biglistcontent to -1, meaning no list. Pressing a different list button switches
             // lists.
-            if (video.Visible && biglistcontent != 2)
+            if (video.Visible && (biglistcontent != 2 || !panel_biglist.Visible))
             {
                 resetmenu();
                 panelmenu.Visible = false;
@@ -594,7 +596,7 @@ namespace ui
 
         private void b_channels_Click(object sender, EventArgs e)
         {
-            if (video.Visible && biglistcontent != 0)
+            if (video.Visible && (biglistcontent != 0 || !panel_biglist.Visible))
             {
                 resetmenu();
                 panelmenu.Visible = false;
@@ -613,7 +615,7 @@ namespace ui
 
         private void b_epg_Click(object sender, EventArgs e)
         {
-            if (video.Visible && biglistcontent != 1)
+            if (video.Visible && (biglistcontent != 1 || !panel_biglist.Visible))
             {
                 resetmenu();
                 panelmenu.Visible = false;
@@ -644,7 +646,7 @@ namespace ui
 
         private void b_reclist_Click(object sender, EventArgs e)
         {
-            if (video.Visible && biglistcontent != 3)
+            if (video.Visible && (biglistcontent != 3 || !panel_biglist.Visible))
             {
                 resetmenu();
                 panelmenu.Visible = false;
@@ -662,7 +664,7 @@ namespace ui
 
         private void b_timer_Click(object sender, EventArgs e)
         {
-            if (video.Visible && biglistcontent != 4)
+            if (video.Visible && (biglistcontent != 4 || !panel_biglist.Visible))
             {
                 resetmenu();
                 panelmenu.Visible = false;
@@ -1054,15 +1056,14 @@ namespace ui
 
             scheme_picture.Visible = true;
             scheme_sound.Visible = true;
-            // While a recording plays, the alarm and sleep rows are hidden and a progress bar is
-            // shown for the recording being played.
+            // The alarm and sleep rows show only while that timer is on and no recording plays.
+            // While a recording plays, a progress bar is shown for the recording being played.
+            info_alarmicon.Visible = false;
+            info_alarm.Visible = false;
+            info_sleepicon.Visible = false;
+            info_sleep.Visible = false;
             if (recordplay)
             {
-                info_alarmicon.Visible = false;
-                info_alarm.Visible = false;
-                info_sleepicon.Visible = false;
-                info_sleep.Visible = false;
-
                 info_progressbar.Visible = true;
                 TimeSpan dur = (activerecording.End - activerecording.Start);
                 // Substring(3) drops the "hh:" part, so 1 h 30 min ("01:30:00") shows as "30:00"

@@ -161,18 +161,24 @@ namespace ui.Tests
         }
 
         [Test]
-        public void BrightnessSliderShowsTheChannelValue()
+        public void MenuSlidersShowTheCurrentValue()
         {
-            Click("b_onoff", "b_menu", "b3", "b1");
+            Click("b_onoff", "b_menu");
             Panel content = Get<Panel>("panelmenucontent");
-            // Row 0 is level with y 30; brightness 70 fills 140 of the 200 px slider from x 10.
-            Point origin = content.PointToScreen(new Point(0, 0));
-            using (Bitmap shot = new Bitmap(content.Width, content.Height))
+            // Row 0 is level with y 30 and the 200 px slider starts at x 10, so brightness 70 fills
+            // to x 150 and volume 80 to x 170. The pixels are read once the window has painted.
+            foreach (string[] way in new[] { new[] { "b3", "b1", "150" }, new[] { "b_1_sound", "menu2_0", "170" }, new[] { "b_1_picture", "menu2_0", "150" } })
             {
-                using (Graphics g = Graphics.FromImage(shot))
-                    g.CopyFromScreen(origin, Point.Empty, shot.Size);
-                Assert.AreEqual(Color.MidnightBlue.ToArgb(), shot.GetPixel(145, 28).ToArgb());
-                Assert.AreNotEqual(Color.MidnightBlue.ToArgb(), shot.GetPixel(165, 28).ToArgb());
+                Click(way[0], way[1]);
+                Application.DoEvents();
+                int end = int.Parse(way[2]);
+                using (Bitmap shot = new Bitmap(content.Width, content.Height))
+                {
+                    using (Graphics g = Graphics.FromImage(shot))
+                        g.CopyFromScreen(content.PointToScreen(Point.Empty), Point.Empty, shot.Size);
+                    Assert.AreEqual(Color.MidnightBlue.ToArgb(), shot.GetPixel(end - 5, 28).ToArgb(), way[0]);
+                    Assert.AreNotEqual(Color.MidnightBlue.ToArgb(), shot.GetPixel(end + 15, 28).ToArgb(), way[0]);
+                }
             }
         }
 
@@ -186,6 +192,8 @@ namespace ui.Tests
             Click("biglist_ok");
             Assert.AreEqual("History", Channel);
             Assert.IsFalse(Shown("panel_biglist"));
+            Click("b_channels");
+            Assert.IsTrue(Shown("panel_biglist"), "one press opens the list again");
         }
 
         [Test]
@@ -218,8 +226,7 @@ namespace ui.Tests
         {
             Recording second = (Recording)Get<ArrayList>("recordings")[1];
             Click("b_onoff");
-            // After a play the list key first clears the closed list, then opens it again.
-            foreach (string[] keys in new[] { new[] { "b_reclist", "b_down", "b_ok" }, new[] { "s_reclist", "s_reclist", "b_up", "s_chdown", "s_chdown", "s_ok" } })
+            foreach (string[] keys in new[] { new[] { "b_reclist", "b_down", "b_ok" }, new[] { "s_reclist", "b_up", "s_chdown", "s_chdown", "s_ok" } })
             {
                 Click(keys);
                 Assert.AreEqual(second.Name, Channel, keys[0]);
@@ -280,6 +287,9 @@ namespace ui.Tests
             Click("s_alarm", "b_alarm");
             Assert.IsFalse(Get<Alarm>("alarm").IsActive);
             Assert.AreSame(Picture("icon_alarm_off"), Picture("time_icon"));
+            Click("b_info", "b_info");
+            Assert.IsTrue(Shown("panelinfo"));
+            Assert.IsFalse(Shown("info_alarm"), "no alarm row once it is off");
         }
 
         [Test]
@@ -295,6 +305,9 @@ namespace ui.Tests
             Assert.AreEqual(day.ToShortDateString() + " " + time.ToShortTimeString(), Get<Label>("info_sleep").Text);
             Click("s_sleep", "b_switchoff");
             Assert.AreSame(Picture("icon_sleep_off"), Picture("time_icon"));
+            Click("b_info", "b_info");
+            Assert.IsTrue(Shown("panelinfo"));
+            Assert.IsFalse(Shown("info_sleep"), "no sleep row once it is off");
         }
 
         [Test]
