@@ -56,6 +56,7 @@ namespace ui
 
             // The value text sits just above the baseline, one font height plus 4 px up.
             g.DrawString(level.ToString(), font, brushmenu, startx + 10, starty - font.GetHeight() - 4);
+            g.Dispose();
                       
         }
 
@@ -106,15 +107,15 @@ namespace ui
             }
             if (icon == "colorR")
             {
-                g.FillEllipse(new SolidBrush(Color.Red), new Rectangle(startx + 1, starty - 16, 6, 6));
+                g.FillEllipse(Brushes.Red, new Rectangle(startx + 1, starty - 16, 6, 6));
             }
             if (icon == "colorG")
             {
-                g.FillEllipse(new SolidBrush(Color.Green), new Rectangle(startx + 1, starty - 16, 6, 6));
+                g.FillEllipse(Brushes.Green, new Rectangle(startx + 1, starty - 16, 6, 6));
             }
             if (icon == "colorB")
             {
-                g.FillEllipse(new SolidBrush(Color.Blue), new Rectangle(startx + 1, starty - 16, 6, 6));
+                g.FillEllipse(Brushes.Blue, new Rectangle(startx + 1, starty - 16, 6, 6));
             }
             
             if (icon == "temperature")
@@ -123,9 +124,9 @@ namespace ui
             }
                if (icon == "whitebal")
                 {
-                g.FillEllipse(new SolidBrush(Color.White), new Rectangle(startx, starty - 17, 10, 10));
+                g.FillEllipse(Brushes.White, new Rectangle(startx, starty - 17, 10, 10));
                 // Starting at 270° (top) and sweeping 180° greys out the right half.
-                g.FillPie(new SolidBrush(Color.Gray), new Rectangle(startx, starty - 17, 10, 10), 270, 180);
+                g.FillPie(Brushes.Gray, new Rectangle(startx, starty - 17, 10, 10), 270, 180);
             }
             if (icon == "sharpness")
             {
@@ -149,6 +150,7 @@ namespace ui
                 new Point(startx + ((level * length) / 100), starty - ((height * level) / 100))});
 
             g.DrawString(level.ToString(), font, brush, startx + 10, starty - font.GetHeight() - 4);
+            g.Dispose();
             
 
 
@@ -450,9 +452,9 @@ namespace ui
                     case 1: //alarm clock
                         alarm.Dt = time_date.SelectionStart;
                         alarm.Tm = time_time.Value;
-                        // The combo index is shifted by one into channels, as the list built in
-                        // b_alarm_Click starts at channels[1].
-                        alarm.Channel = channels[time_channel.SelectedIndex+1];
+                        // The chosen row's text names the channel, as b_alarm_Click lists only some of
+                        // channels[1..8]; with no row chosen the alarm keeps its channel.
+                        alarm.Channel = Array.Find(channels, c => c.Nr.ToString() + " " + c.Name == (string)time_channel.SelectedItem) ?? alarm.Channel;
                         break;
                     case 2: //switch off
                         autooffDate = time_date.SelectionStart;
@@ -651,7 +653,7 @@ namespace ui
                 resetmenu();
                 panelmenu.Visible = false;
                 biglistcontent = 3;
-                changeChannelPip(1);
+                changeChannelPip(Array.IndexOf(channels, ((Recording)recordings[0]).Channel));
                 drawBigList(0);
             }
             else
@@ -741,11 +743,12 @@ namespace ui
                         }
 
                         if (c.IsFavorite)
-                            g.FillEllipse(new SolidBrush(Color.Red), new Rectangle(235, 40 + l * 20, 6, 6));
+                            g.FillEllipse(Brushes.Red, new Rectangle(235, 40 + l * 20, 6, 6));
                             
                             
                         l++;
                     }
+                g.Dispose();
 
 
 
@@ -823,6 +826,7 @@ namespace ui
                     g.DrawString(programs[i], font, brush, 125, 55 + i * 20);
                     g.DrawLine(pen, new Point(5, 70 + i * 20), new Point(panel_biglist.Width - 140, 70 + i * 20));
                 }
+                g.Dispose();
 
 
             }
@@ -872,6 +876,7 @@ namespace ui
              
                     l++;
                 }
+                g.Dispose();
 
 
 
@@ -960,6 +965,7 @@ namespace ui
 
                     l++;
                 }
+                g.Dispose();
 
                 timer1.Start();
 
@@ -1032,6 +1038,7 @@ namespace ui
 
                     l++;
                 }
+                g.Dispose();
 
                 timer1.Start();
 
@@ -1179,11 +1186,11 @@ namespace ui
                     if (!c.IsLocked && c.Nr > 0)
                         time_channel.Items.Add(c.Nr.ToString() + " " + c.Name);
                     if (c == alarm.Channel)
-                        checkChannel = i;
+                        checkChannel = time_channel.Items.IndexOf(c.Nr.ToString() + " " + c.Name) + 1;
                 }
 
-                // If the alarm channel is not among channels[1..8], checkChannel stays 0 and the
-                // index becomes -1, which leaves nothing selected.
+                // checkChannel is the alarm channel's row plus one. If that channel is not listed,
+                // it stays 0 and the index becomes -1, which leaves nothing selected.
                 time_channel.SelectedIndex = checkChannel - 1;
                 time_channel.Visible = true;
 

@@ -956,7 +956,7 @@ namespace ui
 					if(selrecording<0){
 						selrecording=recordingnr-1;
 					}
-					changeChannelPip(recordingnr);
+					changeChannelPip(Array.IndexOf(channels, ((Recording)recordings[selrecording]).Channel));
                     activerecording=(Recording)recordings[selrecording];
 					drawBigList(selrecording);
                 }else if(biglistcontent==4){
@@ -1033,7 +1033,7 @@ namespace ui
 					if(selrecording>=recordingnr){
 						selrecording=0;
 					}
-					changeChannelPip(recordingnr);
+					changeChannelPip(Array.IndexOf(channels, ((Recording)recordings[selrecording]).Channel));
                     activerecording = (Recording)recordings[selrecording];
 					drawBigList(selrecording);
                 }else if(biglistcontent==4){

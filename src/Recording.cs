@@ -36,9 +36,9 @@ namespace ui
             }
             // The name joins the first three letters of the channel name, a two-digit year, then
             // month and day, and the short time without colons. Month 3 and day 5 become "03" and
-            // "05". A channel name shorter than three characters makes Substring throw, and the
-            // time part follows the current culture.
-            this.name = channel.Name.Substring(0, 3) + "-" + start.Year.ToString().Substring(2, 2) + month + day + "-" + start.ToShortTimeString().Replace(":","");
+            // "05". A channel name shorter than three characters is taken whole, and the time part
+            // follows the current culture.
+            this.name = channel.Name.Substring(0, Math.Min(3, channel.Name.Length)) + "-" + start.Year.ToString().Substring(2, 2) + month + day + "-" + start.ToShortTimeString().Replace(":","");
             this.isChildrec = isChildrec;
 
         }

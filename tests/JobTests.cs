@@ -225,8 +225,11 @@ namespace ui.Tests
         public void RecordingPlaysWithItsOwnLength()
         {
             Recording second = (Recording)Get<ArrayList>("recordings")[1];
-            Click("b_onoff");
-            foreach (string[] keys in new[] { new[] { "b_reclist", "b_down", "b_ok" }, new[] { "s_reclist", "b_up", "s_chdown", "s_chdown", "s_ok" } })
+            Click("b_onoff", "b_reclist", "b_down");
+            Assert.AreSame(Picture("video3"), Picture("video_pip"), "down previews the chosen recording's channel");
+            Click("b_up");
+            Assert.AreSame(Picture("video1"), Picture("video_pip"), "up previews the chosen recording's channel");
+            foreach (string[] keys in new[] { new[] { "b_down", "b_ok" }, new[] { "s_reclist", "b_up", "s_chdown", "s_chdown", "s_ok" } })
             {
                 Click(keys);
                 Assert.AreEqual(second.Name, Channel, keys[0]);
@@ -397,7 +400,10 @@ namespace ui.Tests
             Assert.AreEqual("Disney Channel", Channel);
             ArrayList recordings = Get<ArrayList>("recordings");
             Assert.AreEqual(2, recordings.Count);
-            Click("c_list", "c_chdown");
+            Click("c_list");
+            Assert.AreSame(Picture("video6"), Picture("video_pip"), "the first child recording is Disney Channel's");
+            Click("c_chdown");
+            Assert.AreSame(Picture("video4"), Picture("video_pip"));
             Assert.AreSame(recordings[1], Get<Recording>("activerecording"));
             Click("c_chup", "c_play");
             Assert.AreEqual(((Recording)recordings[0]).Name, Channel);

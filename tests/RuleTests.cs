@@ -25,6 +25,7 @@ namespace ui.Tests
                 Assert.AreEqual("Dis-110510-2345", late.Name);
                 Recording early = new Recording(new Channel("TCM", 5), new DateTime(2012, 3, 5, 9, 7, 0), new DateTime(2012, 3, 5, 10, 0, 0), false);
                 Assert.AreEqual("TCM-120305-0907", early.Name);
+                Assert.AreEqual("AV-120305-0907", new Recording(new Channel("AV", 0), early.Start, early.End, false).Name);
             }
             finally
             {
