@@ -1,12 +1,7 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Linq;
-using System.Runtime.ConstrainedExecution;
-using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 
 namespace ui
 {
@@ -231,8 +226,6 @@ namespace ui
                         menu2labels[i].Text = ((string[])menu_l2[selectedmenu[0]])[i];
                         menu2labels[i].Visible = true;
                     }
-                    
-                    Graphics g = panelmenucontent.CreateGraphics();
                     
                     switch(selectedmenu[0]) 
                     { 
