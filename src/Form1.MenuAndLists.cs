@@ -799,9 +799,9 @@ namespace ui
                     g.DrawString(nextH.ToString() + ":00      | ", font, brushBack, 125+i*80, 35);
                 }
 
-                // programs holds six rows, so capping at six keeps programs[i] in range. With
-                // fewer channels, only that many rows are drawn, starting from channels[1].
-                int checkchannels = Math.Min(6, channelsnr);
+                // Capping at the rows of programs keeps programs[i] in range. With fewer
+                // channels, only that many rows are drawn, starting from channels[1].
+                int checkchannels = Math.Min(programs.Length, channelsnr);
                 for (int i = 0; i < checkchannels; i++)
                 {
                     g.FillRectangle(brush, 5, 53+i*20, 118, 17);

@@ -754,11 +754,10 @@ namespace ui
             switch (menulevel)
             {
                 case 0:
-                    // The top level has five menus (see menus1), so higher digits select the last
-                    // one.
-                    if (ch > 5)
+                    // Digits past the last top-level menu select the last one.
+                    if (ch > menus1.Count())
                     {
-                        ch = 5;
+                        ch = menus1.Count();
                     }
                     selectedmenu[0] = ch-1;
                     selectmenu();
